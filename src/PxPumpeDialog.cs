@@ -20,6 +20,7 @@ namespace PipePumpe
             if (dialogResult != DialogResult.OK)
             {
                 // Null means the dialog was cancelled. Callers must check for it.
+                dlg.Dispose();
                 return null;
             }
 

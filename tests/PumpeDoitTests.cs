@@ -55,9 +55,11 @@ namespace PipePumpe.Tests
         }
 
         [Fact]
-        public void AbbrechenReturnsNull()
+        public void AbbrechenReturnsNullAndDisposesTheDialog()
         {
-            Assert.Null(Run(dlg => { Fill(dlg, null); dlg.CancelButton.PerformClick(); }));
+            Form shown = null;
+            Assert.Null(Run(dlg => { shown = dlg; Fill(dlg, null); dlg.CancelButton.PerformClick(); }));
+            Assert.True(shown.IsDisposed);
         }
 
         [Fact]
