@@ -14,10 +14,8 @@ namespace PipePumpe
         /// </summary>
         public static Hashtable PumpeDoit()
         {
-            Hashtable hashResult = new Hashtable();
             Pumpe_MassEingabe dlg = new Pumpe_MassEingabe();
-            DialogResult dialogResult = dlg.ShowDialog();
-            if (dialogResult != DialogResult.OK)
+            if (dlg.ShowDialog() != DialogResult.OK)
             {
                 // Null means the dialog was cancelled. Callers must check for it.
                 dlg.Dispose();
@@ -26,7 +24,7 @@ namespace PipePumpe
 
             // Daten is read before Dispose so the entered values are taken while the dialog still
             // exists.
-            hashResult = dlg.Daten;
+            Hashtable hashResult = dlg.Daten;
             dlg.Dispose();
 
             // Each conversion throws if its entry is not a number in the current culture, so bad
